@@ -1,0 +1,288 @@
+using System.Runtime.InteropServices;
+
+namespace CW3DGraphLib
+{
+
+
+	/// <summary>
+	/// Receives the control's COM events and forwards each one to its matching delegate field. It
+	/// implements the event interface directly, with no generated class interface, so it exposes
+	/// only the event methods.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	public sealed class _DCWGraph3DEvents_SinkHelper : _DCWGraph3DEvents
+	{
+		
+		/// <summary>
+		/// Holds the connection cookie for this sink. It starts at 0 and is not changed anywhere in
+		/// this class, so whoever connects the sink must store the cookie here for it to be
+		/// disconnected later.
+		/// </summary>
+		public int m_dwCookie;
+
+		#region _DCWGraph3DEvents Members
+
+		
+		public void ReadyStateChange()
+		{
+			// Every event checks its delegate for null first. An event with no handler is dropped
+			// silently instead of throwing a NullReferenceException back into the control.
+			if(m_ReadyStateChangeDelegate != null)
+				m_ReadyStateChangeDelegate();
+		}
+
+		
+		public void CursorChange(ref 
+			int Flags, ref 
+			double XPos, ref 
+			double YPos, ref 
+			double ZPos, ref 
+			bool Cancel)
+		{
+			// Flags, the coordinates and Cancel are passed by reference, so whatever the handler
+			// writes into them is returned to the control. If no handler is set, the values go
+			// back unchanged.
+			if(m_CursorChangeDelegate != null)
+				m_CursorChangeDelegate(ref Flags, ref XPos, ref YPos, ref ZPos, ref Cancel);
+		}
+
+		
+		public void Rotate(ref 
+			object HRotation, ref 
+			object VRotation)
+		{
+			// Rotation, pan and zoom values arrive as object because they are marshalled as
+			// VARIANTs, so the handler has to check their runtime type before using them.
+			if(m_RotateDelegate != null)
+				m_RotateDelegate(ref HRotation, ref VRotation);
+		}
+
+		
+		public void Pan(ref 
+			object HPan, ref 
+			object VPan, ref 
+			object ZPan)
+		{
+			if(m_PanDelegate != null)
+				m_PanDelegate(ref HPan, ref VPan, ref ZPan);
+		}
+
+		
+		public void Zoom(ref 
+			object ZoomFactor)
+		{
+			if(m_ZoomDelegate != null)
+				m_ZoomDelegate(ref ZoomFactor);
+		}
+
+		
+		public void PlotAreaMouseUp(ref 
+			short X, ref 
+			short Y, ref 
+			object l, 
+			ref object HMargin, ref 
+			object VMargin, ref 
+			object RMargin, ref 
+			object TMargin, ref 
+			object HieghtMargin)
+		{
+			// Arguments are forwarded in the order the interface declares them, and that order has
+			// to match the delegate signature.
+			if(m_PlotAreaMouseUpDelegate != null)
+				m_PlotAreaMouseUpDelegate(ref X, ref Y, ref l, ref HMargin, ref VMargin, ref RMargin, ref TMargin, ref HieghtMargin);
+		}
+
+		
+		public void PlotAreaMouseMove(ref 
+			short Button, ref 
+			short Shift, ref 
+			object X, ref 
+			object Y, ref 
+			object HMargin, ref 
+			object VMargin, ref 
+			object RMargin, ref 
+			object TMargin)
+		{
+			if(m_PlotAreaMouseMoveDelegate != null)
+				m_PlotAreaMouseMoveDelegate(ref Button, ref Shift, ref X, ref Y, ref HMargin, ref VMargin, ref RMargin, ref TMargin);
+		}
+
+		
+		public void PlotAreaMouseDown(ref 
+			short Button, ref 
+			short Shift, ref 
+			object X, ref 
+			object Y, ref 
+			object HMargin, ref 
+			object VMargin, ref 
+			object RMargin, ref 
+			object TMargin)
+		{
+			if(m_PlotAreaMouseDownDelegate != null)
+				m_PlotAreaMouseDownDelegate(ref Button, ref Shift, ref X, ref Y, ref HMargin, ref VMargin, ref RMargin, ref TMargin);
+		}
+
+		
+		public void PlotMouseUp(ref 
+			short Button, ref 
+			short Shift, ref 
+			object X, ref 
+			object Y, ref 
+			object Z, ref 
+			short Plot, ref int 
+			VertexIndex, ref int 
+			PrimMajorIndex)
+		{
+			if(m_PlotMouseUpDelegate != null)
+				m_PlotMouseUpDelegate(ref Button, ref Shift, ref X, ref Y, ref Z, ref Plot, ref VertexIndex, ref PrimMajorIndex);
+		}
+
+		
+		public void PlotMouseMove(ref 
+			short Button, ref 
+			short Shift, ref 
+			object X, ref 
+			object Y, ref 
+			object Z, ref 
+			short Plot, ref int 
+			VertexIndex, ref int 
+			PrimMajorIndex)
+		{
+			if(m_PlotMouseMoveDelegate != null)
+				m_PlotMouseMoveDelegate(ref Button, ref Shift, ref X, ref Y, ref Z, ref Plot, ref VertexIndex, ref PrimMajorIndex);
+		}
+
+		
+		public void PlotMouseDown(ref 
+			short Button, ref 
+			short Shift, ref 
+			object X, ref 
+			object Y, ref 
+			object Z, ref 
+			short Plot, ref int 
+			VertexIndex, ref int 
+			PrimMaoorIndex)
+		{
+			if(m_PlotMouseDownDelegate != null)
+				m_PlotMouseDownDelegate(ref Button, ref Shift, ref X, ref Y, ref Z, ref Plot, ref VertexIndex, ref PrimMaoorIndex);
+		}
+
+		
+		public void KeyUp(ref 
+			short KeyCode, short Shift)
+		{
+			// Only KeyCode is passed by reference, so a handler can change it. Shift is passed by
+			// value, and any change to it stays local.
+			if(m_KeyUpDelegate != null)
+				m_KeyUpDelegate(ref KeyCode, Shift);
+		}
+
+		
+		public void KeyPress(ref 
+			short KeyAscii)
+		{
+			if(m_KeyPressDelegate != null)
+				m_KeyPressDelegate(ref KeyAscii);
+		}
+
+		
+		public void KeyDown(ref 
+			short KeyCode, short Shift)
+		{
+			if(m_KeyDownDelegate != null)
+				m_KeyDownDelegate(ref KeyCode, Shift);
+		}
+
+		
+		public void MouseDown(short Button, short Shift, int x, int y)
+		{
+			// The plain mouse events pass every argument by value, so a handler here cannot send
+			// anything back to the control.
+			if(m_MouseDownDelegate != null)
+				m_MouseDownDelegate(Button, Shift, x, y);
+		}
+
+		
+		public void MouseUp(short Button, short Shift, int x, int y)
+		{
+			if(m_MouseUpDelegate != null)
+				m_MouseUpDelegate(Button, Shift, x, y);
+		}
+
+		
+		public void MouseMove(short Button, short Shift, int x, int y)
+		{
+			if(m_MouseMoveDelegate != null)
+				m_MouseMoveDelegate(Button, Shift, x, y);
+		}
+
+		
+		public void DblClick()
+		{
+			if(m_DblClickDelegate != null)
+				m_DblClickDelegate();
+		}
+
+		
+		public void Click()
+		{
+			if(m_ClickDelegate != null)
+				m_ClickDelegate();
+		}
+
+		
+		#endregion
+		/// <summary>
+		/// These delegates are public fields, not events. Assigning one replaces any handler
+		/// already there, and setting it to null turns that event off.
+		/// </summary>
+		public _DCWGraph3DEvents_ReadyStateChangeEventHandler m_ReadyStateChangeDelegate;
+		public _DCWGraph3DEvents_CursorChangeEventHandler m_CursorChangeDelegate;
+		public _DCWGraph3DEvents_RotateEventHandler m_RotateDelegate;
+		public _DCWGraph3DEvents_PanEventHandler m_PanDelegate;
+		public _DCWGraph3DEvents_ZoomEventHandler m_ZoomDelegate;
+		public _DCWGraph3DEvents_PlotAreaMouseUpEventHandler m_PlotAreaMouseUpDelegate;
+		public _DCWGraph3DEvents_PlotAreaMouseMoveEventHandler m_PlotAreaMouseMoveDelegate;
+		public _DCWGraph3DEvents_PlotAreaMouseDownEventHandler m_PlotAreaMouseDownDelegate;
+		public _DCWGraph3DEvents_PlotMouseUpEventHandler m_PlotMouseUpDelegate;
+		public _DCWGraph3DEvents_PlotMouseMoveEventHandler m_PlotMouseMoveDelegate;
+		public _DCWGraph3DEvents_PlotMouseDownEventHandler m_PlotMouseDownDelegate;
+		public _DCWGraph3DEvents_KeyUpEventHandler m_KeyUpDelegate;
+		public _DCWGraph3DEvents_KeyPressEventHandler m_KeyPressDelegate;
+		public _DCWGraph3DEvents_KeyDownEventHandler m_KeyDownDelegate;
+		public _DCWGraph3DEvents_MouseDownEventHandler m_MouseDownDelegate;
+		public _DCWGraph3DEvents_MouseUpEventHandler m_MouseUpDelegate;
+		public _DCWGraph3DEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+		public _DCWGraph3DEvents_DblClickEventHandler m_DblClickDelegate;
+		public _DCWGraph3DEvents_ClickEventHandler m_ClickDelegate;
+		/// <summary>
+		/// The constructor is internal, so only code inside this assembly can create a sink. It
+		/// starts with no handlers and a cookie of 0.
+		/// </summary>
+		internal _DCWGraph3DEvents_SinkHelper()
+		{
+			m_dwCookie = 0;
+			m_ReadyStateChangeDelegate = null;
+			m_CursorChangeDelegate = null;
+			m_RotateDelegate = null;
+			m_PanDelegate = null;
+			m_ZoomDelegate = null;
+			m_PlotAreaMouseUpDelegate = null;
+			m_PlotAreaMouseMoveDelegate = null;
+			m_PlotAreaMouseDownDelegate = null;
+			m_PlotMouseUpDelegate = null;
+			m_PlotMouseMoveDelegate = null;
+			m_PlotMouseDownDelegate = null;
+			m_KeyUpDelegate = null;
+			m_KeyPressDelegate = null;
+			m_KeyDownDelegate = null;
+			m_MouseDownDelegate = null;
+			m_MouseUpDelegate = null;
+			m_MouseMoveDelegate = null;
+			m_DblClickDelegate = null;
+			m_ClickDelegate = null;
+		}
+		
+	}
+
+}
