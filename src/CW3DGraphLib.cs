@@ -480,4 +480,91 @@ namespace CW3DGraphLib {
         
         cwSurfaceContour = 9,
     }
+    
+    /// <summary>
+    /// How a plot's surface is filled. The control's type library is not at hand, so these values
+    /// are this library's own, numbered from 0 like CWCoordinateSystems.
+    /// </summary>
+    public enum CWFillStyles {
+        
+        cwFillSolid = 0,
+        
+        cwFillNone = 1,
+    }
+    
+    /// <summary>
+    /// How a plot's lines and contour lines are drawn. The control's type library is not at hand,
+    /// so these values are this library's own, numbered from 0 like CWCoordinateSystems.
+    /// </summary>
+    public enum CW3DLineStyles {
+        
+        cwLineSolid = 0,
+        
+        cwLineDash = 1,
+        
+        cwLineDot = 2,
+        
+        cwLineDashDot = 3,
+        
+        cwLineNone = 4,
+    }
+    
+    /// <summary>
+    /// How a plot's points are marked. The control's type library is not at hand, so these values
+    /// are this library's own, numbered from 0 like CWCoordinateSystems.
+    /// </summary>
+    public enum CW3DPointStyles {
+        
+        cwPointDot = 0,
+        
+        cwPointCircle = 1,
+        
+        cwPointSquare = 2,
+        
+        cwPointCross = 3,
+        
+        cwPointNone = 4,
+    }
+    
+    /// <summary>
+    /// Which colour map colours a plot: none, the control's shaded map, or the custom map made of
+    /// ColorMapValues and ColorMapColors. The control's type library is not at hand, so these
+    /// values are this library's own, numbered from 0 like CWCoordinateSystems.
+    /// </summary>
+    public enum CWColorMapStyles {
+        
+        cwColorMapNone = 0,
+        
+        cwColorMapShaded = 1,
+        
+        cwColorMapCustom = 2,
+    }
+    
+    /// <summary>
+    /// Dispatch-only axis of a plot, returned by CWPlot3D.XAxis, YAxis and ZAxis. It joins the
+    /// axis's tick and grid settings and its value-pair labels. The control's type library is not
+    /// at hand, so the GUID and DispIds here are this library's own.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096)]
+    [System.Runtime.InteropServices.GuidAttribute("57D48DE4-F82D-46DB-8B0E-CB8AB75E7F16")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    public interface CWAxis3D {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        CWTicks3D Ticks {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        CWValuePairs ValuePairs {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+    }
 }

@@ -183,6 +183,32 @@ namespace CW3DGraphLib
     }
 
     /// <summary>
+    /// Dispatch twin of CWContour_CI, returned by CWContours.Item: the same eight members with the
+    /// same DispIds, reached through IDispatch. The control's type library is not at hand, so the
+    /// GUID here is this library's own.
+    /// </summary>
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("72ED9CB0-63D6-40CE-B565-D0A8C3FCCD19")]
+    public interface CWContour
+    {
+        [DispId(1)]
+        double Level { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [ComAliasName("stdole.OLE_COLOR"), DispId(2)]
+        uint LineColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+        [DispId(3)]
+        CW3DLineStyles LineStyle { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] set; }
+        [DispId(4)]
+        double LineWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4)] set; }
+        [DispId(5)]
+        string LabelFormat { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [ComAliasName("stdole.OLE_COLOR"), DispId(6)]
+        uint LabelColor { [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(6)] set; }
+        [DispId(7)]
+        StdFont LabelFont { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(8)]
+        bool LabelVisible { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] set; }
+    }
+
+    /// <summary>
     /// Values are fixed by the type library and are sent to the control as plain integers, so they
     /// must not be renumbered.
     /// </summary>
@@ -191,6 +217,18 @@ namespace CW3DGraphLib
         cwCartesian = 0,
         cwCylindrical = 1,
         cwSpherical = 2
+    }
+
+    /// <summary>
+    /// Which of the plot's data the contour levels follow. The control's type library is not at
+    /// hand, so these values are this library's own, numbered from 0 like CWCoordinateSystems.
+    /// </summary>
+    public enum CWBases
+    {
+        cwBasisX = 0,
+        cwBasisY = 1,
+        cwBasisZ = 2,
+        cwBasisW = 3
     }
 }
 

@@ -5,6 +5,54 @@ namespace CW3DGraphLib
 
 
 	/// <summary>
+	/// The control's event interface, implemented by _DCWGraph3DEvents_SinkHelper. The stock events
+	/// keep the standard OLE DispIds. The control's type library is not at hand, so the GUID and the
+	/// DispIds 1 to 10 of the other events are this library's own.
+	/// </summary>
+	[ComImport, Guid("F997C0E2-7394-47A5-8C44-6EA66D4BB698"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	public interface _DCWGraph3DEvents
+	{
+		[DispId(-609)]
+		void ReadyStateChange();
+		[DispId(1)]
+		void CursorChange(ref int Flags, ref double XPos, ref double YPos, ref double ZPos, ref bool Cancel);
+		[DispId(2)]
+		void Rotate(ref object HRotation, ref object VRotation);
+		[DispId(3)]
+		void Pan(ref object HPan, ref object VPan, ref object ZPan);
+		[DispId(4)]
+		void Zoom(ref object ZoomFactor);
+		[DispId(5)]
+		void PlotAreaMouseUp(ref short X, ref short Y, ref object l, ref object HMargin, ref object VMargin, ref object RMargin, ref object TMargin, ref object HieghtMargin);
+		[DispId(6)]
+		void PlotAreaMouseMove(ref short Button, ref short Shift, ref object X, ref object Y, ref object HMargin, ref object VMargin, ref object RMargin, ref object TMargin);
+		[DispId(7)]
+		void PlotAreaMouseDown(ref short Button, ref short Shift, ref object X, ref object Y, ref object HMargin, ref object VMargin, ref object RMargin, ref object TMargin);
+		[DispId(8)]
+		void PlotMouseUp(ref short Button, ref short Shift, ref object X, ref object Y, ref object Z, ref short Plot, ref int VertexIndex, ref int PrimMajorIndex);
+		[DispId(9)]
+		void PlotMouseMove(ref short Button, ref short Shift, ref object X, ref object Y, ref object Z, ref short Plot, ref int VertexIndex, ref int PrimMajorIndex);
+		[DispId(10)]
+		void PlotMouseDown(ref short Button, ref short Shift, ref object X, ref object Y, ref object Z, ref short Plot, ref int VertexIndex, ref int PrimMaoorIndex);
+		[DispId(-604)]
+		void KeyUp(ref short KeyCode, short Shift);
+		[DispId(-603)]
+		void KeyPress(ref short KeyAscii);
+		[DispId(-602)]
+		void KeyDown(ref short KeyCode, short Shift);
+		[DispId(-605)]
+		void MouseDown(short Button, short Shift, int x, int y);
+		[DispId(-607)]
+		void MouseUp(short Button, short Shift, int x, int y);
+		[DispId(-606)]
+		void MouseMove(short Button, short Shift, int x, int y);
+		[DispId(-601)]
+		void DblClick();
+		[DispId(-600)]
+		void Click();
+	}
+
+	/// <summary>
 	/// Receives the control's COM events and forwards each one to its matching delegate field. It
 	/// implements the event interface directly, with no generated class interface, so it exposes
 	/// only the event methods.
@@ -284,5 +332,119 @@ namespace CW3DGraphLib
 		}
 		
 	}
+
+	/// <summary>
+	/// Handles the control's ReadyStateChange event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_ReadyStateChangeEventHandler();
+
+	/// <summary>
+	/// Handles the control's CursorChange event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_CursorChangeEventHandler(ref int Flags, ref double XPos, ref double YPos, ref double ZPos, ref bool Cancel);
+
+	/// <summary>
+	/// Handles the control's Rotate event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_RotateEventHandler(ref object HRotation, ref object VRotation);
+
+	/// <summary>
+	/// Handles the control's Pan event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_PanEventHandler(ref object HPan, ref object VPan, ref object ZPan);
+
+	/// <summary>
+	/// Handles the control's Zoom event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_ZoomEventHandler(ref object ZoomFactor);
+
+	/// <summary>
+	/// Handles the control's PlotAreaMouseUp event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_PlotAreaMouseUpEventHandler(ref short X, ref short Y, ref object l, ref object HMargin, ref object VMargin, ref object RMargin, ref object TMargin, ref object HieghtMargin);
+
+	/// <summary>
+	/// Handles the control's PlotAreaMouseMove event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_PlotAreaMouseMoveEventHandler(ref short Button, ref short Shift, ref object X, ref object Y, ref object HMargin, ref object VMargin, ref object RMargin, ref object TMargin);
+
+	/// <summary>
+	/// Handles the control's PlotAreaMouseDown event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_PlotAreaMouseDownEventHandler(ref short Button, ref short Shift, ref object X, ref object Y, ref object HMargin, ref object VMargin, ref object RMargin, ref object TMargin);
+
+	/// <summary>
+	/// Handles the control's PlotMouseUp event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_PlotMouseUpEventHandler(ref short Button, ref short Shift, ref object X, ref object Y, ref object Z, ref short Plot, ref int VertexIndex, ref int PrimMajorIndex);
+
+	/// <summary>
+	/// Handles the control's PlotMouseMove event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_PlotMouseMoveEventHandler(ref short Button, ref short Shift, ref object X, ref object Y, ref object Z, ref short Plot, ref int VertexIndex, ref int PrimMajorIndex);
+
+	/// <summary>
+	/// Handles the control's PlotMouseDown event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_PlotMouseDownEventHandler(ref short Button, ref short Shift, ref object X, ref object Y, ref object Z, ref short Plot, ref int VertexIndex, ref int PrimMaoorIndex);
+
+	/// <summary>
+	/// Handles the control's KeyUp event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+
+	/// <summary>
+	/// Handles the control's KeyPress event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_KeyPressEventHandler(ref short KeyAscii);
+
+	/// <summary>
+	/// Handles the control's KeyDown event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+
+	/// <summary>
+	/// Handles the control's MouseDown event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_MouseDownEventHandler(short Button, short Shift, int x, int y);
+
+	/// <summary>
+	/// Handles the control's MouseUp event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_MouseUpEventHandler(short Button, short Shift, int x, int y);
+
+	/// <summary>
+	/// Handles the control's MouseMove event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_MouseMoveEventHandler(short Button, short Shift, int x, int y);
+
+	/// <summary>
+	/// Handles the control's DblClick event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_DblClickEventHandler();
+
+	/// <summary>
+	/// Handles the control's Click event. _DCWGraph3DEvents_SinkHelper invokes it with the event's
+	/// arguments.
+	/// </summary>
+	public delegate void _DCWGraph3DEvents_ClickEventHandler();
 
 }
