@@ -54,3 +54,23 @@ foreach (CWValuePair pair in pairs)
 
 plot.ClearData();
 Console.WriteLine($"After ClearData the plot holds {(held.X == null && held.Y == null && held.Z == null ? "nothing" : "data")}");
+
+// The control's events, raised through the stand-in in place of the user's mouse and keys.
+_DCWGraph3DEvents_Event events = graph.Events;
+int clicks = 0;
+_DCWGraph3DEvents_ClickEventHandler onClick = () => Console.WriteLine($"Click seen ({++clicks})");
+events.Click += onClick;
+events.CursorChange += (ref int flags, ref double xPos, ref double yPos, ref double zPos, ref bool cancel) =>
+{
+    Console.WriteLine($"Cursor moving to ({xPos}, {yPos}, {zPos}): cancelled");
+    cancel = true;
+};
+graph.Raise(sink => sink.Click());
+int cursorFlags = 0;
+double cursorX = 1, cursorY = 0, cursorZ = 1;
+bool cancelled = false;
+graph.Raise(sink => sink.CursorChange(ref cursorFlags, ref cursorX, ref cursorY, ref cursorZ, ref cancelled));
+Console.WriteLine($"Cancel back at the control: {cancelled}");
+events.Click -= onClick;
+graph.Raise(sink => sink.Click());
+Console.WriteLine($"After removing the Click handler a second Click reached {(clicks == 1 ? "nobody" : "the handler")}");

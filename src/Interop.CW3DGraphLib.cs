@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace CW3DGraphLib
 {
@@ -331,6 +334,211 @@ namespace CW3DGraphLib
 			m_ClickDelegate = null;
 		}
 		
+	}
+
+	/// <summary>
+	/// The control's events as .NET events. A .NET program casts the control to this interface, and
+	/// the runtime makes the provider that the attribute names, which connects a sink for each
+	/// handler added.
+	/// </summary>
+	[ComEventInterface(typeof(_DCWGraph3DEvents), typeof(_DCWGraph3DEvents_EventProvider))]
+	public interface _DCWGraph3DEvents_Event
+	{
+		event _DCWGraph3DEvents_ReadyStateChangeEventHandler ReadyStateChange;
+		event _DCWGraph3DEvents_CursorChangeEventHandler CursorChange;
+		event _DCWGraph3DEvents_RotateEventHandler Rotate;
+		event _DCWGraph3DEvents_PanEventHandler Pan;
+		event _DCWGraph3DEvents_ZoomEventHandler Zoom;
+		event _DCWGraph3DEvents_PlotAreaMouseUpEventHandler PlotAreaMouseUp;
+		event _DCWGraph3DEvents_PlotAreaMouseMoveEventHandler PlotAreaMouseMove;
+		event _DCWGraph3DEvents_PlotAreaMouseDownEventHandler PlotAreaMouseDown;
+		event _DCWGraph3DEvents_PlotMouseUpEventHandler PlotMouseUp;
+		event _DCWGraph3DEvents_PlotMouseMoveEventHandler PlotMouseMove;
+		event _DCWGraph3DEvents_PlotMouseDownEventHandler PlotMouseDown;
+		event _DCWGraph3DEvents_KeyUpEventHandler KeyUp;
+		event _DCWGraph3DEvents_KeyPressEventHandler KeyPress;
+		event _DCWGraph3DEvents_KeyDownEventHandler KeyDown;
+		event _DCWGraph3DEvents_MouseDownEventHandler MouseDown;
+		event _DCWGraph3DEvents_MouseUpEventHandler MouseUp;
+		event _DCWGraph3DEvents_MouseMoveEventHandler MouseMove;
+		event _DCWGraph3DEvents_DblClickEventHandler DblClick;
+		event _DCWGraph3DEvents_ClickEventHandler Click;
+	}
+
+	/// <summary>
+	/// Connects the control's events to .NET handlers. Each handler added gets a sink of its own,
+	/// advised on the control's connection point; removing the handler unadvises that sink.
+	/// </summary>
+	internal sealed class _DCWGraph3DEvents_EventProvider : _DCWGraph3DEvents_Event, IDisposable
+	{
+		private readonly IConnectionPointContainer m_ConnectionPointContainer;
+		private IConnectionPoint m_ConnectionPoint;
+		private readonly List<_DCWGraph3DEvents_SinkHelper> m_aEventSinkHelpers = new List<_DCWGraph3DEvents_SinkHelper>();
+		private readonly object m_Lock = new object();
+
+		public _DCWGraph3DEvents_EventProvider(object pointContainer)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)pointContainer;
+		}
+
+		public event _DCWGraph3DEvents_ReadyStateChangeEventHandler ReadyStateChange
+		{
+			add { AddSink(sink => sink.m_ReadyStateChangeDelegate = value); }
+			remove { RemoveSink(sink => sink.m_ReadyStateChangeDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_CursorChangeEventHandler CursorChange
+		{
+			add { AddSink(sink => sink.m_CursorChangeDelegate = value); }
+			remove { RemoveSink(sink => sink.m_CursorChangeDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_RotateEventHandler Rotate
+		{
+			add { AddSink(sink => sink.m_RotateDelegate = value); }
+			remove { RemoveSink(sink => sink.m_RotateDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_PanEventHandler Pan
+		{
+			add { AddSink(sink => sink.m_PanDelegate = value); }
+			remove { RemoveSink(sink => sink.m_PanDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_ZoomEventHandler Zoom
+		{
+			add { AddSink(sink => sink.m_ZoomDelegate = value); }
+			remove { RemoveSink(sink => sink.m_ZoomDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_PlotAreaMouseUpEventHandler PlotAreaMouseUp
+		{
+			add { AddSink(sink => sink.m_PlotAreaMouseUpDelegate = value); }
+			remove { RemoveSink(sink => sink.m_PlotAreaMouseUpDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_PlotAreaMouseMoveEventHandler PlotAreaMouseMove
+		{
+			add { AddSink(sink => sink.m_PlotAreaMouseMoveDelegate = value); }
+			remove { RemoveSink(sink => sink.m_PlotAreaMouseMoveDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_PlotAreaMouseDownEventHandler PlotAreaMouseDown
+		{
+			add { AddSink(sink => sink.m_PlotAreaMouseDownDelegate = value); }
+			remove { RemoveSink(sink => sink.m_PlotAreaMouseDownDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_PlotMouseUpEventHandler PlotMouseUp
+		{
+			add { AddSink(sink => sink.m_PlotMouseUpDelegate = value); }
+			remove { RemoveSink(sink => sink.m_PlotMouseUpDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_PlotMouseMoveEventHandler PlotMouseMove
+		{
+			add { AddSink(sink => sink.m_PlotMouseMoveDelegate = value); }
+			remove { RemoveSink(sink => sink.m_PlotMouseMoveDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_PlotMouseDownEventHandler PlotMouseDown
+		{
+			add { AddSink(sink => sink.m_PlotMouseDownDelegate = value); }
+			remove { RemoveSink(sink => sink.m_PlotMouseDownDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_KeyUpEventHandler KeyUp
+		{
+			add { AddSink(sink => sink.m_KeyUpDelegate = value); }
+			remove { RemoveSink(sink => sink.m_KeyUpDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_KeyPressEventHandler KeyPress
+		{
+			add { AddSink(sink => sink.m_KeyPressDelegate = value); }
+			remove { RemoveSink(sink => sink.m_KeyPressDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_KeyDownEventHandler KeyDown
+		{
+			add { AddSink(sink => sink.m_KeyDownDelegate = value); }
+			remove { RemoveSink(sink => sink.m_KeyDownDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_MouseDownEventHandler MouseDown
+		{
+			add { AddSink(sink => sink.m_MouseDownDelegate = value); }
+			remove { RemoveSink(sink => sink.m_MouseDownDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_MouseUpEventHandler MouseUp
+		{
+			add { AddSink(sink => sink.m_MouseUpDelegate = value); }
+			remove { RemoveSink(sink => sink.m_MouseUpDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_MouseMoveEventHandler MouseMove
+		{
+			add { AddSink(sink => sink.m_MouseMoveDelegate = value); }
+			remove { RemoveSink(sink => sink.m_MouseMoveDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_DblClickEventHandler DblClick
+		{
+			add { AddSink(sink => sink.m_DblClickDelegate = value); }
+			remove { RemoveSink(sink => sink.m_DblClickDelegate, value); }
+		}
+
+		public event _DCWGraph3DEvents_ClickEventHandler Click
+		{
+			add { AddSink(sink => sink.m_ClickDelegate = value); }
+			remove { RemoveSink(sink => sink.m_ClickDelegate, value); }
+		}
+
+		/// <summary>
+		/// Makes a sink, advises it on the connection point (found at the first add), keeps its
+		/// cookie and hands it the handler.
+		/// </summary>
+		private void AddSink(Action<_DCWGraph3DEvents_SinkHelper> setHandler)
+		{
+			lock(m_Lock)
+			{
+				if(m_ConnectionPoint == null)
+				{
+					Guid iid = typeof(_DCWGraph3DEvents).GUID;
+					m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
+				}
+				_DCWGraph3DEvents_SinkHelper sink = new _DCWGraph3DEvents_SinkHelper();
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+				setHandler(sink);
+				m_aEventSinkHelpers.Add(sink);
+			}
+		}
+
+		/// <summary>
+		/// Unadvises and drops the sink holding the handler; a handler never added finds no sink.
+		/// </summary>
+		private void RemoveSink(Func<_DCWGraph3DEvents_SinkHelper, Delegate> handlerOf, Delegate handler)
+		{
+			lock(m_Lock)
+			{
+				_DCWGraph3DEvents_SinkHelper sink = m_aEventSinkHelpers.Find(s => Equals(handlerOf(s), handler));
+				if(sink == null)
+					return;
+				m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+				m_aEventSinkHelpers.Remove(sink);
+			}
+		}
+
+		public void Dispose()
+		{
+			lock(m_Lock)
+			{
+				foreach(_DCWGraph3DEvents_SinkHelper sink in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+				m_aEventSinkHelpers.Clear();
+			}
+		}
 	}
 
 	/// <summary>
