@@ -516,13 +516,14 @@ namespace CW3DGraphLib
 		}
 
 		/// <summary>
-		/// Unadvises and drops the sink holding the handler; a handler never added finds no sink.
+		/// Unadvises and drops the sink holding the handler; a handler never added, or null, finds no
+		/// sink, so the sinks of other events stay.
 		/// </summary>
 		private void RemoveSink(Func<_DCWGraph3DEvents_SinkHelper, Delegate> handlerOf, Delegate handler)
 		{
 			lock(m_Lock)
 			{
-				_DCWGraph3DEvents_SinkHelper sink = m_aEventSinkHelpers.Find(s => Equals(handlerOf(s), handler));
+				_DCWGraph3DEvents_SinkHelper sink = m_aEventSinkHelpers.Find(s => handlerOf(s) != null && handlerOf(s).Equals(handler));
 				if(sink == null)
 					return;
 				m_ConnectionPoint.Unadvise(sink.m_dwCookie);

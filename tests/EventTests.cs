@@ -24,6 +24,18 @@ public class EventTests
     }
 
     [Fact]
+    public void RemovingANullHandlerLeavesOtherEventsConnected()
+    {
+        var graph = new Graph3D();
+        int zooms = 0;
+        graph.Events.Zoom += (ref object factor) => zooms++;
+        graph.Events.Click -= null;
+        object zoomFactor = 2.0;
+        graph.Raise(sink => sink.Zoom(ref zoomFactor));
+        Assert.Equal(1, zooms);
+    }
+
+    [Fact]
     public void ValuesWrittenIntoRefArgumentsGoBackToTheControl()
     {
         var graph = new Graph3D();
