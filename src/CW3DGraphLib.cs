@@ -5,10 +5,10 @@ namespace CW3DGraphLib {
     /// but each DispId must stay exactly as the type library defines it.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B86A73A0-15E3-11D2-A39B-00A024D8325C")]
     [System.Reflection.DefaultMemberAttribute("_Name")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface CWPlot3D {
         
         /// <summary>
@@ -546,9 +546,9 @@ namespace CW3DGraphLib {
     /// at hand, so the GUID and DispIds here are this library's own.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4096)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("57D48DE4-F82D-46DB-8B0E-CB8AB75E7F16")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface CWAxis3D {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
