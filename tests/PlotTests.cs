@@ -2,8 +2,9 @@ using CW3DGraphLib;
 using CW3DGraphStub;
 using Xunit;
 
-// Each job through the library's interfaces, joined as a hosting program joins them.
-public class JobTests
+// Plotting, contours, ticks and value pairs through the library's interfaces, joined as a hosting
+// program joins them.
+public class PlotTests
 {
     [Fact]
     public void PlottedDataReachesThePlotAndClearDataDropsIt()
